@@ -685,8 +685,9 @@ namespace RENLEZA.TDS {
                     }
                     break;
 
-                //2019-20, 2021-22 & 2022-23
+                //2019-20 to 2022-23
                 case 201920:
+                case 202021:
                 case 202122:
                 case 202223:
                     if(pIncome <= 500000) {
@@ -704,7 +705,7 @@ namespace RENLEZA.TDS {
                 case 201213:
                     break;
 
-                //2020-21, 2023-24 onwards
+                //2023-24 onwards
                 default:
                     switch(pTaxRegime) {
                         case Const.EnumTaxRegime.OldRegime:
@@ -896,11 +897,12 @@ namespace RENLEZA.TDS {
         /// <param name="pIncomeTax">income tax</param>
         /// <returns></returns>
         public static decimal CalculateCess(int pFinYear, decimal pIncomeTax) {
-            // Rate by year: 2% for 200607, 3% for 200708 to 201718, 4% for everything else. 200506
-            // and unknown years also fall to 4%. GetCessSlabs must keep the same year lists.
+            // Rate by year: 2% for 200506 and 200607, 3% for 200708 to 201718, 4% for everything
+            // else, unknown years included. GetCessSlabs must keep the same year lists.
             decimal retVal = 0;
 
             switch(pFinYear) {
+                case 200506:
                 case 200607:
                     retVal = pIncomeTax * Convert.ToDecimal(0.02);
                     break;
@@ -950,6 +952,7 @@ namespace RENLEZA.TDS {
             switch(pTaxRegime) {
             case Const.EnumTaxRegime.OldRegime:
                 switch(pFinYear) {
+                case 200506:
                 case 200607:
                 case 200708:
                 case 200809:
@@ -967,7 +970,7 @@ namespace RENLEZA.TDS {
                 case 201819:
                     retVal = 40000;
                     break;
-                // 200506 and any unlisted year, as well as 201920 onward, fall to 50000.
+                // Any unlisted year, as well as 201920 onward, falls to 50000.
                 default:
                     retVal = 50000;
                     break;
@@ -1318,6 +1321,7 @@ namespace RENLEZA.TDS {
             // charged.
             decimal percent = 0;
             switch(pFinYear) {
+                case 200506:
                 case 200607:
                     percent = 2;
                     break;
@@ -1386,7 +1390,7 @@ namespace RENLEZA.TDS {
                     break;
 
                 case 201617:
-                    surcharge = 30;
+                    surcharge = 15;
                     surchargeslab1 = 10000000;
                     break;
 
