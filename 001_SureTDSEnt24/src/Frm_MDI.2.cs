@@ -592,5 +592,70 @@ namespace SureTDSEnt24
 				if (_mnuMDACSetup != null) _mnuMDACSetup.Click += handler;
 			}
 		}
+		private void mnuPrint16_Click(object sender, EventArgs e)
+		{
+			Frm_Rep12BA frm = new Frm_Rep12BA(Frm_Rep12BA.enumForm1612BA.Form16);
+			frm.MdiParent = this;
+			frm.Show();
+		}
+		private void mnuPrint12BA_Click(object sender, EventArgs e)
+		{
+			Frm_Rep12BA frm = new Frm_Rep12BA(Frm_Rep12BA.enumForm1612BA.Form12BA);
+			frm.MdiParent = this;
+			frm.Show();
+		}
+		private void mnuPrint16A_Click(object sender, EventArgs e)
+		{
+			Frm_Rep16A frm = new Frm_Rep16A();
+			frm.MdiParent = this;
+			frm.Show();
+		}
+		private void mnuNotepad_Click(object sender, EventArgs e)
+		{
+			System.Diagnostics.Process.Start("notepad.exe");
+		}
+		private void mnuCalculator_Click(object sender, EventArgs e)
+		{
+			System.Diagnostics.Process.Start("calc.exe");
+		}
+		private void mnuAboutUs_Click(object sender, EventArgs e)
+		{
+			MessageBox.Show(Application.ProductName + " " + Application.ProductVersion + Environment.NewLine + Application.CompanyName, Mod_GBVariables.gb_strErrorMsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Information);
+		}
+		private void mnuListOfPartieswoPAN_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuCIT_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuControlChart_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPrint16A_Qtr_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPrint27D_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPrint16AA_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPANApp_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPANCorrApp_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuTANApp_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuTANCorrApp_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuChallan281_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPrintChallan17_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPrintForm24C_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuCR_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuChallanPrintUtility_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuOnlineSrv_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPDFSigner_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuRestoreData_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuRestoreCompany_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuSendFeedback_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuAll_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuSalHeads_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuAllowances_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuPerkHeads_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuBackUpData_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuLaunchNSDL_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuHelpCenter_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuListOfFacCenter_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuViewOtherForms_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuUpdate_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuCheckForUpdate_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuConfig_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuInstallJava_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuAcrobatRdr_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+		private void mnuMDACSetup_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
 	}
 }

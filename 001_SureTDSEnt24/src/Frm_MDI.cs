@@ -755,5 +755,56 @@ namespace SureTDSEnt24
             }
         }
         #endregion
+
+        #region "Menu Handlers"
+        /// <summary>
+        /// The screens of these commands are not part of this build; each handler tells the user
+        /// so, naming the command's own text.
+        /// </summary>
+        private void ShowNotPartOfBuild(object sender)
+        {
+            System.Windows.Forms.MessageBox.Show(((System.Windows.Forms.ToolStripItem)sender).Text + " is not part of this build.", Mod_GBVariables.gb_strErrorMsgTitle, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Information);
+        }
+
+        private void mnuChallan24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallan26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallan27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallan27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuEmpDedWiseReports_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuEmpSalaryReport_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuReport_AckDetails_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallanTDS24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallanTDS26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallanTDS27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuChallanTDS27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuInProcessDeduction24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuInProcessDeduction26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuInProcessDeduction27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuInProcessDeduction27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDeductionInterest24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDeductionInterest26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDeductionInterest27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDeductionInterest27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDelayedDeduction24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDelayedDeduction26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDelayedDeduction27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuDelayedDeduction27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuLateDeduction24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuLateDeduction26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuLateDeduction27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuLateDeduction27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuShortDeduction26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuShortDeduction27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuShortDeduction27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuXL24Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuXL26Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuXL27Q_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuXL27EQ_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuListOfEmp_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuListOfDeductee_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuListOfParties_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuListOfEmpwoPAN_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        private void mnuListOfDeducteewoPAN_Click(object sender, EventArgs e) { ShowNotPartOfBuild(sender); }
+        #endregion
     }
 }

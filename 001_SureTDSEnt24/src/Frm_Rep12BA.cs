@@ -13,6 +13,12 @@ namespace SureTDSEnt24
 {
     public partial class Frm_Rep12BA : System.Windows.Forms.Form
     {
+        public Frm_Rep12BA(enumForm1612BA pForm)
+        {
+            InitializeComponent();
+            this.Text = (pForm == enumForm1612BA.Form16 ? "Form 16" : "Form 12BA");
+        }
+
         private void cmdCIT_Click(System.Object sender, System.EventArgs e)
         {
             Frm_CTT H = new Frm_CTT();
@@ -25,6 +31,42 @@ namespace SureTDSEnt24
                 lblAddress.Text = H.txtAddress.Text;
                 lblCity.Text = H.txtCity.Text;
                 lblPincode.Text = H.txtPinCode.Text;
+            }
+        }
+
+        private void txtName_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter moves on to the next control, as Tab does.
+            if (e.KeyChar == (char)Keys.Return)
+            {
+                e.Handled = true;
+                this.SelectNextControl((Control)sender, true, true, true, true);
+            }
+        }
+
+        private void txtName_GotFocus(object sender, EventArgs e)
+        {
+            ((TextBoxBase)sender).SelectAll();
+        }
+
+        private void mskDateofIssue_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            // An empty box passes; a partly typed date, or one that is not a real date, is refused.
+            DateTime dateofIssue;
+            if (mskDateofIssue.MaskedTextProvider.AssignedEditPositionCount > 0
+                && !(mskDateofIssue.MaskCompleted && DateTime.TryParseExact(mskDateofIssue.Text, "dd/MM/yyyy", mskDateofIssue.Culture, System.Globalization.DateTimeStyles.None, out dateofIssue)))
+            {
+                MessageBox.Show("Enter a valid date of issue (dd/mm/yyyy).", Mod_GBVariables.gb_strErrorMsgTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                e.Cancel = true;
+            }
+        }
+
+        private void mskDateofIssue_KeyPressEvent(object sender, KeyPressEventArgs e)
+        {
+            // Only digits and editing keys such as Backspace reach the box.
+            if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar))
+            {
+                e.Handled = true;
             }
         }
 

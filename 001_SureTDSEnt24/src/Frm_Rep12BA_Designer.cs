@@ -11,6 +11,51 @@ namespace SureTDSEnt24
         [AccessedThroughProperty("pic12BA")]
         private System.Windows.Forms.PictureBox _pic12BA;
 
+        [AccessedThroughProperty("lblAddress")]
+        private System.Windows.Forms.Label _lblAddress;
+
+        [AccessedThroughProperty("lblCity")]
+        private System.Windows.Forms.Label _lblCity;
+
+        [AccessedThroughProperty("lblPincode")]
+        private System.Windows.Forms.Label _lblPincode;
+
+        [AccessedThroughProperty("cmdCIT")]
+        private System.Windows.Forms.Button _cmdCIT;
+
+		private void InitializeComponent()
+		{
+			System.Windows.Forms.Label lblDateofIssue = new System.Windows.Forms.Label();
+			this.pic12BA = new System.Windows.Forms.PictureBox();
+			this.mskDateofIssue = new System.Windows.Forms.MaskedTextBox();
+			this.cmdCIT = new System.Windows.Forms.Button();
+			this.lblAddress = new System.Windows.Forms.Label();
+			this.lblCity = new System.Windows.Forms.Label();
+			this.lblPincode = new System.Windows.Forms.Label();
+			this.pic12BA.Location = new System.Drawing.Point(12, 12);
+			this.pic12BA.Size = new System.Drawing.Size(64, 64);
+			lblDateofIssue.Location = new System.Drawing.Point(90, 15);
+			lblDateofIssue.Size = new System.Drawing.Size(90, 20);
+			lblDateofIssue.Text = "Date of Issue";
+			this.mskDateofIssue.Location = new System.Drawing.Point(190, 12);
+			this.mskDateofIssue.Mask = "00/00/0000";
+			this.mskDateofIssue.Size = new System.Drawing.Size(90, 20);
+			this.mskDateofIssue.TabIndex = 0;
+			this.cmdCIT.Location = new System.Drawing.Point(90, 45);
+			this.cmdCIT.Size = new System.Drawing.Size(190, 25);
+			this.cmdCIT.TabIndex = 1;
+			this.cmdCIT.Text = "CIT (TDS) Address...";
+			this.lblAddress.Location = new System.Drawing.Point(90, 80);
+			this.lblAddress.Size = new System.Drawing.Size(370, 45);
+			this.lblCity.Location = new System.Drawing.Point(90, 130);
+			this.lblCity.Size = new System.Drawing.Size(370, 20);
+			this.lblPincode.Location = new System.Drawing.Point(90, 155);
+			this.lblPincode.Size = new System.Drawing.Size(370, 20);
+			this.ClientSize = new System.Drawing.Size(480, 190);
+			this.Controls.AddRange(new System.Windows.Forms.Control[] { this.pic12BA, lblDateofIssue, this.mskDateofIssue, this.cmdCIT, this.lblAddress, this.lblCity, this.lblPincode });
+			this.Name = "Frm_Rep12BA";
+		}
+
 
 		internal virtual System.Windows.Forms.MaskedTextBox mskDateofIssue
 		{
@@ -66,6 +111,46 @@ namespace SureTDSEnt24
 			{
 				// No events are attached here, so swapping the picture box needs no unhooking.
 				this._pic12BA = value;
+			}
+		}
+		internal virtual System.Windows.Forms.Label lblAddress
+		{
+			get { return this._lblAddress; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { this._lblAddress = value; }
+		}
+		internal virtual System.Windows.Forms.Label lblCity
+		{
+			get { return this._lblCity; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { this._lblCity = value; }
+		}
+		internal virtual System.Windows.Forms.Label lblPincode
+		{
+			get { return this._lblPincode; }
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set { this._lblPincode = value; }
+		}
+		internal virtual System.Windows.Forms.Button cmdCIT
+		{
+			get
+			{
+				return this._cmdCIT;
+			}
+
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+			set
+			{
+				System.EventHandler eventHandler = this.cmdCIT_Click;
+				if (this._cmdCIT != null)
+				{
+					this._cmdCIT.Click -= eventHandler;
+				}
+				this._cmdCIT = value;
+				if (this._cmdCIT != null)
+				{
+					this._cmdCIT.Click += eventHandler;
+				}
 			}
 		}
 	}

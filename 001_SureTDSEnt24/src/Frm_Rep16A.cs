@@ -11,6 +11,18 @@ namespace SureTDSEnt24
 	public partial class Frm_Rep16A : Form
 	{
 		/// <summary>
+		/// Issue date of each certificate of the current export, and their count.
+		/// </summary>
+		internal string[] strIndIssueDates;
+		internal int intCounter;
+
+		public Frm_Rep16A()
+		{
+			this.Name = "Frm_Rep16A";
+			this.Text = "Form 16A";
+		}
+
+		/// <summary>
 		/// Clears the per-certificate issue dates and the counter so the next export starts fresh;
 		/// returns true on success and false if the reset throws.
 		/// </summary>
