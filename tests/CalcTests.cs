@@ -15,6 +15,21 @@ namespace Tests
         const Const.EnumTaxRegime Old = Const.EnumTaxRegime.OldRegime;
         const Const.EnumTaxRegime New = Const.EnumTaxRegime.NewRegime;
 
+        // Amounts show in lakh-style groups, e.g. 2,50,001, under the Indian culture.
+        static void InIndianCulture(System.Action test)
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
+            try
+            {
+                test();
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void CalculateTDS_OldRegimeOverload_FillsEveryPart()
         {
@@ -170,9 +185,7 @@ namespace Tests
         [Fact]
         public void GetTaxSlabs_DisplayTexts()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
-            try
+            InIndianCulture(() =>
             {
                 DataTable dt = Calc.GetTaxSlabs(202425, Others, New);
                 Assert.Equal(6, dt.Rows.Count);
@@ -187,19 +200,13 @@ namespace Tests
                 Assert.Equal(3, dt.Rows.Count);
                 Assert.Equal("Rs. 8,00,000 Above", dt.Rows[2]["TaxSlab"]);
                 Assert.Equal("Rs. 60,000 + 30% of total income exceeding ", dt.Rows[2]["TaxRate"]);
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
         }
 
         [Fact]
         public void GetCessSlabs_AndGetSurchargeSlabs_Texts()
         {
-            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-IN");
-            try
+            InIndianCulture(() =>
             {
                 Assert.Equal("Education Cess at 2 % of (Income Tax + Surcharge)", Calc.GetCessSlabs(200506));
                 Assert.Equal("Education Cess at 3 % of (Income Tax + Surcharge)", Calc.GetCessSlabs(201718));
@@ -207,11 +214,7 @@ namespace Tests
                 Assert.Equal("Surcharge is Zero", Calc.GetSurchargeSlabs(201011));
                 Assert.Equal("Surcharge at 15 % of (Income Tax) for income above Rs. 1,00,00,000", Calc.GetSurchargeSlabs(201617));
                 Assert.Equal("Surcharge at 10 % of (Income Tax) for income above Rs. 50,00,000 and at 15 % of (Income Tax) for income above Rs. 1,00,00,000", Calc.GetSurchargeSlabs(202425));
-            }
-            finally
-            {
-                Thread.CurrentThread.CurrentCulture = culture;
-            }
+            });
         }
     }
 }
