@@ -122,6 +122,10 @@ namespace Tests
             Assert.Equal(0m, Calc.CalculateRebateUS87A(202021, 650000m, 20000m, New));
             Assert.Equal(10000m, Calc.CalculateRebateUS87A(202021, 450000m, 10000m, New));
             Assert.Equal(12500m, Calc.CalculateRebateUS87A(202021, 500000m, 15000m, Old));
+            // Through CalculateTDS, new regime, 6.5 lakh: 12500 + 15000 = 27500, none rebated.
+            Calc calc = new Calc();
+            Assert.True(calc.CalculateTDS(202021, Others, New, 650000m));
+            Assert.Equal(27500m, calc.IncomeTax);
         }
 
         [Fact]
