@@ -72,30 +72,28 @@ namespace SureTDSEnt24
                 // The four handlers are built once and used for both unhooking and rehooking, so
                 // replacing the control moves every subscription to the new instance instead of
                 // leaving the old one wired or attaching twice.
-                System.Windows.Forms.KeyPressEventHandler eventHandler = this.txtName_KeyPress;
-                System.EventHandler eventHandler1 = this.txtName_GotFocus;
-                CancelEventHandler eventHandler2 = this.mskDateofIssue_Validating;
+                System.Windows.Forms.KeyPressEventHandler enterKeyHandler = this.txtName_KeyPress;
+                System.EventHandler gotFocusHandler = this.txtName_GotFocus;
+                CancelEventHandler validatingHandler = this.mskDateofIssue_Validating;
                 // KeyPress carries two handlers, raised in the order they were attached:
                 // txtName_KeyPress before mskDateofIssue_KeyPressEvent.
-                System.Windows.Forms.KeyPressEventHandler eventHandler3 = mskDateofIssue_KeyPressEvent;
-                System.Windows.Forms.MaskedTextBox maskedTextBox = this._mskDateofIssue;
+                System.Windows.Forms.KeyPressEventHandler keyFilterHandler = mskDateofIssue_KeyPressEvent;
                 // A null old or new value is allowed; only the non-null side gets handlers removed
                 // or added.
-                if (maskedTextBox != null)
+                if (this._mskDateofIssue != null)
                 {
-                    maskedTextBox.KeyPress -= eventHandler;
-                    maskedTextBox.GotFocus -= eventHandler1;
-                    maskedTextBox.Validating -= eventHandler2;
-                    maskedTextBox.KeyPress -= eventHandler3;
+                    this._mskDateofIssue.KeyPress -= enterKeyHandler;
+                    this._mskDateofIssue.GotFocus -= gotFocusHandler;
+                    this._mskDateofIssue.Validating -= validatingHandler;
+                    this._mskDateofIssue.KeyPress -= keyFilterHandler;
                 }
                 this._mskDateofIssue = value;
-                maskedTextBox = this._mskDateofIssue;
-                if (maskedTextBox != null)
+                if (this._mskDateofIssue != null)
                 {
-                    maskedTextBox.KeyPress += eventHandler;
-                    maskedTextBox.GotFocus += eventHandler1;
-                    maskedTextBox.Validating += eventHandler2;
-                    maskedTextBox.KeyPress += eventHandler3;
+                    this._mskDateofIssue.KeyPress += enterKeyHandler;
+                    this._mskDateofIssue.GotFocus += gotFocusHandler;
+                    this._mskDateofIssue.Validating += validatingHandler;
+                    this._mskDateofIssue.KeyPress += keyFilterHandler;
                 }
             }
 		}

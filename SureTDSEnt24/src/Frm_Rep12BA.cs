@@ -21,16 +21,16 @@ namespace SureTDSEnt24
 
         private void cmdCIT_Click(System.Object sender, System.EventArgs e)
         {
-            Frm_CTT H = new Frm_CTT();
-            H.Owner = this;
-            H.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            Frm_CTT frmCTT = new Frm_CTT();
+            frmCTT.Owner = this;
+            frmCTT.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             // The labels change only when the dialog returns OK; cancelling or closing leaves the
             // previous address, city and postal code shown.
-            if (H.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (frmCTT.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                lblAddress.Text = H.txtAddress.Text;
-                lblCity.Text = H.txtCity.Text;
-                lblPincode.Text = H.txtPinCode.Text;
+                lblAddress.Text = frmCTT.txtAddress.Text;
+                lblCity.Text = frmCTT.txtCity.Text;
+                lblPincode.Text = frmCTT.txtPinCode.Text;
             }
         }
 
