@@ -772,10 +772,10 @@ namespace RENLEZA.TDS {
                     // which is the excess minus 30% of it. Example: excess 10000 gives diff 7000,
                     // used if it is below 10% of tax.
                     if(pIncome > 10000000) {
-                        decimal inc2012_13 = pIncome - 10000000;
+                        decimal excess = pIncome - 10000000;
 
-                        surcharge = inc2012_13 * Convert.ToDecimal(0.30);
-                        decimal diff = inc2012_13 - surcharge;
+                        surcharge = excess * Convert.ToDecimal(0.30);
+                        decimal diff = excess - surcharge;
                         decimal sc10 = pIncomeTax * Convert.ToDecimal(0.10);
                         if(diff < sc10) {
                             retVal = diff;
@@ -788,10 +788,10 @@ namespace RENLEZA.TDS {
                 case 201415:
                 case 201516:
                     if(pIncome > 10000000) {
-                        decimal inc2014_15 = pIncome - 10000000;
+                        decimal excess = pIncome - 10000000;
 
-                        surcharge = inc2014_15 * Convert.ToDecimal(0.30);
-                        decimal diff = inc2014_15 - surcharge;
+                        surcharge = excess * Convert.ToDecimal(0.30);
+                        decimal diff = excess - surcharge;
                         // 12% rate for 201415 and 201516. The relief rule is the same as 201314.
                         decimal sc12 = pIncomeTax * Convert.ToDecimal(0.12);
                         if(diff < sc12) {
@@ -804,10 +804,10 @@ namespace RENLEZA.TDS {
 
                 case 201617:
                     if(pIncome > 10000000) {
-                        decimal inc2014_15 = pIncome - 10000000;
+                        decimal excess = pIncome - 10000000;
 
-                        surcharge = inc2014_15 * Convert.ToDecimal(0.30);
-                        decimal diff = inc2014_15 - surcharge;
+                        surcharge = excess * Convert.ToDecimal(0.30);
+                        decimal diff = excess - surcharge;
                         // 15% rate for 201617.
                         decimal sc15 = pIncomeTax * Convert.ToDecimal(0.15);
                         if(diff < sc15) {
