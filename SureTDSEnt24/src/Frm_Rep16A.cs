@@ -41,7 +41,7 @@ namespace SureTDSEnt24
 				// The exception object is built only for its constructor, which is given the error
 				// log path.
 				functionReturnValue = false;
-				CTPLDotNetLib.CTPLException ex2 = new CTPLDotNetLib.CTPLException(ex.Message, Mod_GBVariables.gb_strErrorMsgTitle, CTPLDotNetLib.CTPLException.enumErrorLevel.Severe, this.Name, "f_ResetExportVariables", Mod_GBVariables.gb_strErrorLogPath);
+				new CTPLDotNetLib.CTPLException(ex.Message, Mod_GBVariables.gb_strErrorMsgTitle, CTPLDotNetLib.CTPLException.enumErrorLevel.Severe, this.Name, "f_ResetExportVariables", Mod_GBVariables.gb_strErrorLogPath);
 				ProjectData.ClearProjectError();
 			}
 			return functionReturnValue;
